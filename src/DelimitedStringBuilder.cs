@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+namespace QuoteToXml
+{
+    /// <summary>
+    /// Joins items with a delimiter; the builder is a field, so each call appends to what earlier
+    /// calls produced on the same instance.
+    /// </summary>
+    class DelimitedStringBuilder<T>
+    {
+        string delimiter = ",";
+
+        internal string Delimiter
+        {
+            get
+            {
+                return this.delimiter;
+            }
+            set
+            {
+                this.delimiter = value;
+            }
+        }
+
+        StringBuilder builder = new StringBuilder();
+        internal string ToDelimitedString(IEnumerable<T> Objects)
+        {
+            if (Objects != null)
+            {
+                foreach (T val in Objects)
+                {
+                    // Each item gets a trailing delimiter; for 1,2,3 with "," this yields "1,2,3,"
+                    // before the trim below.
+                    builder.Append(val.ToString() + this.delimiter);
+                }
+                int pos;
+                if (!string.IsNullOrEmpty(builder.ToString()))
+                {
+                    // Removes only the last delimiter, which is the one appended after the final
+                    // item.
+                    pos = builder.ToString().LastIndexOf(delimiter);
+                    if (pos > -1)
+                    {
+                        builder.Remove(pos, this.Delimiter.Length);
+                    }
+                }
+            }
+
+            // A null sequence returns the builder's current contents unchanged.
+            return builder.ToString();
+        }
+    }
+}
