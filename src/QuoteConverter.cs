@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using QuoteToXml.Db;
 using QuoteToXml.SAP;
-using QuoteToXml.Utils;
 using QuoteToXml.ValSpeQ;
 
 namespace QuoteToXml
