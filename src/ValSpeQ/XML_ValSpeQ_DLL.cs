@@ -109,7 +109,7 @@ namespace QuoteToXml.ValSpeQ
     /// quote database wrapper and releases it in Dispose. parameterDict holds the parameters of the
     /// line read most recently and is replaced on every ReadOrderLine call.
     /// </summary>
-    public class QuoteReader : IDisposable
+    public class QuoteReader : IQuoteLineReader, IDisposable
     {
         private IDictionary<string, Parameter> parameterDict = new Dictionary<string, Parameter>();
         private QuoteToXml.Db.VnxDb quote;
@@ -314,7 +314,7 @@ namespace QuoteToXml.ValSpeQ
                 obj.configuration.standard.itp_type_id = itpInfo.itp_type_id;
 
                 //Revision index
-                obj.revisionindex = GetRevision(guli);
+                obj.revisionindex = GetRevision(obj.linenumber.ToString());
             }
 
             //Factory Notes
@@ -541,14 +541,14 @@ namespace QuoteToXml.ValSpeQ
                 string endStr = i.ToString();
                 if (i == 1) { endStr = ""; }
 
-                // The conditions are joined with AND, so a CO row is returned only when all five
-                // names are filled.
-                whereClauseCount += "(SALESPERSON" + endStr + " IS NOT NULL AND SALESPERSON" + endStr + " <> '') AND ";
+                // The conditions are joined with OR, so a CO row is returned when any name is
+                // filled.
+                whereClauseCount += "(SALESPERSON" + endStr + " IS NOT NULL AND SALESPERSON" + endStr + " <> '') OR ";
             }
-            // This strips the trailing " AND " (5 characters). For example, "...(SALESPERSON5 IS
-            // NOT NULL AND SALESPERSON5 <> '') AND " becomes "WHERE ...(SALESPERSON5 IS NOT NULL
+            // This strips the trailing " OR " (4 characters). For example, "...(SALESPERSON5 IS
+            // NOT NULL AND SALESPERSON5 <> '') OR " becomes "WHERE ...(SALESPERSON5 IS NOT NULL
             // AND SALESPERSON5 <> '');".
-            whereClauseCount = "WHERE " + whereClauseCount.Remove(whereClauseCount.Length - (" AND ").Length) + ";";
+            whereClauseCount = "WHERE " + whereClauseCount.Remove(whereClauseCount.Length - (" OR ").Length) + ";";
 
             query += whereClauseCount;
 
@@ -556,8 +556,8 @@ namespace QuoteToXml.ValSpeQ
             List<SalesPerson> spList = new List<SalesPerson>();
             foreach (DataRow dr in tblSalesPerson.Rows)
             {
-                // Each returned row yields exactly five SalesPerson entries, with seqnbr set from
-                // 1 to 5.
+                // Each returned row yields one SalesPerson entry for every slot whose name is set,
+                // with seqnbr set to the slot number.
                 for (int i = 1; i <= loopCount; i++)
                 {
                     SalesPerson sp = new SalesPerson();
@@ -566,6 +566,7 @@ namespace QuoteToXml.ValSpeQ
                     if (i == 1) { endStr = ""; }
 
                     sp.name = dr["SALESPERSON" + endStr].ToString().Trim();
+                    if (sp.name == "") { continue; }
                     sp.seqnbr = i;
                     // A blank credit value makes Convert.ToInt32 throw, because the where clause
                     // above tests only the names.
