@@ -150,7 +150,7 @@ namespace QuoteToXml
 
                 key = "Materials.iBalanceSeal";
                 parameters.TryGetValue(key, out value);
-                metalsealmatl = value;
+                balancesealmatl = value;
 
                 key = "Parameters.Sizing.ValveActuator.ValveSelection.iPacking";
                 parameters.TryGetValue(key, out value);

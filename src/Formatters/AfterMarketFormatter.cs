@@ -327,7 +327,7 @@ namespace QuoteToXml.Formatters {
                 switchField.Add(new XElement("SWITCH_2_SENSOR_MODEL", GetFirstStandardValue(orderLine.configuration.standard.switchField.switch2SensorModel)));
                 switchField.Add(new XElement("ELECTRIC_CONNECTION", GetFirstStandardValue(orderLine.configuration.standard.switchField.switchelecconn)));
                 switchField.Add(new XElement("SUNSHADE", GetFirstStandardValue(orderLine.configuration.standard.switchField.sunshade)));
-                switchField.Add(new XElement("ELECTRICAL", GetFirstStandardValue(orderLine.configuration.standard.switchField.switchelecconn)));
+                switchField.Add(new XElement("ELECTRICAL", GetFirstStandardValue(orderLine.configuration.standard.switchField.switchvoltage)));
                 switchField.Add(new XElement("ENCLOSURE", GetFirstStandardValue(orderLine.configuration.standard.switchField.enclosureMatl)));
                 switchField.Add(new XElement("ADDL_SWITCH_TYPE", GetFirstStandardValue(orderLine.configuration.standard.switchField.additionalType)));
                 switchField.Add(new XElement("ADDL_SWITCH_MODEL", GetFirstStandardValue(orderLine.configuration.standard.switchField.additionalModel)));
@@ -339,7 +339,7 @@ namespace QuoteToXml.Formatters {
                 var solenoid = new XElement("SOLENOID");
                 solenoid.Add(new XElement("TYPE", GetFirstStandardValue(orderLine.configuration.standard.solenoid.type)));
                 solenoid.Add(new XElement("MANUFACTURER", GetFirstStandardValue(orderLine.configuration.standard.solenoid.manufacturer)));
-                solenoid.Add(new XElement("VOLTAGE", GetFirstStandardValue(orderLine.configuration.standard.solenoid.model)));
+                solenoid.Add(new XElement("VOLTAGE", GetFirstStandardValue(orderLine.configuration.standard.solenoid.voltage)));
                 solenoid.Add(new XElement("BODY_MATERIAL", GetFirstStandardValue(orderLine.configuration.standard.solenoid.bodymatl)));
                 solenoid.Add(new XElement("ORIFICE_SIZE", GetFirstStandardValue(orderLine.configuration.standard.solenoid.orificeSize)));
                 solenoid.Add(new XElement("ELECTRIC_CONNECTION", GetFirstStandardValue(orderLine.configuration.standard.solenoid.elecConn)));

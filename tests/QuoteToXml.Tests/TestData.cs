@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using JetOleDb;
+using QuoteToXml.SAP;
+using QuoteToXml.ValSpeQ;
 using Microsoft.Win32;
 using Mono.Data.Sqlite;
 
@@ -29,6 +31,34 @@ namespace QuoteToXml.Tests
             string path = Path.Combine(Folder, "quote" + System.Threading.Interlocked.Increment(ref quoteCount) + ".vxg");
             Build(path, "Quote", changes);
             return path;
+        }
+
+        /// <summary>
+        /// Reads a quote the way a caller does: the order, then every line added to its
+        /// OrderLines, used before the reader is disposed.
+        /// </summary>
+        public static T ReadOrder<T>(string quote, Func<ValSpeQOrder, T> use)
+        {
+            using (var reader = new QuoteReader(quote))
+            {
+                ValSpeQOrder order = reader.ReadValSpeQOrder();
+                foreach (int line in reader.GetLineNumbers())
+                {
+                    order.order.OrderLines.Add(reader.ReadOrderLine(line.ToString()));
+                }
+                return use(order);
+            }
+        }
+
+        public static SAPOrder Convert(string quote)
+        {
+            return ReadOrder(quote, order =>
+            {
+                using (var converter = new QuoteConverter())
+                {
+                    return converter.Convert(order);
+                }
+            });
         }
 
         private static string Prepare()
