@@ -81,7 +81,7 @@ namespace DAO
         private List<Property> ReadProperties(string document)
         {
             var properties = new List<Property>();
-            using (var connection = new SqliteConnection("Data Source=" + path + ";Read Only=True;FailIfMissing=True"))
+            using (var connection = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = path, ReadOnly = true, FailIfMissing = true }.ConnectionString))
             {
                 connection.Open();
                 using (SqliteCommand command = connection.CreateCommand())
