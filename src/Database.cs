@@ -37,10 +37,10 @@ namespace QuoteToXml
                 using (IDbCommand command = dbConnection.CreateCommand())
                 {
                     command.CommandText = query;
-                    // The reader is not in a using block, so it is released only when the command
-                    // and connection are.
-                    IDataReader reader = command.ExecuteReader();
-                    table.Load(reader);
+                    using (IDataReader reader = command.ExecuteReader())
+                    {
+                        table.Load(reader);
+                    }
                 }
             }
             catch (Exception e)

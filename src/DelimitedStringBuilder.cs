@@ -37,7 +37,8 @@ namespace QuoteToXml
                     builder.Append(val.ToString() + this.delimiter);
                 }
                 int pos;
-                if (!string.IsNullOrEmpty(builder.ToString()))
+                // Only a call that appended items has a trailing delimiter to remove.
+                if (Objects.Any())
                 {
                     // Removes only the last delimiter, which is the one appended after the final
                     // item.

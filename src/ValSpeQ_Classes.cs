@@ -8,6 +8,7 @@ namespace QuoteToXml
         public class Valve : IItem
         {
             readonly IDictionary<string, Parameter> parameters;
+            [System.Xml.Serialization.XmlIgnore()]
             public ICollection<Parameter> Parameters { get { return parameters.Values; } }
 
             #region Valve Paramters To Select / Serialize
@@ -1135,56 +1136,56 @@ namespace QuoteToXml
 
             public bool isCustomized()
             {
-                return this.valvetype.IsCustomized()
-                    || this.valvesize.IsCustomized()
-                    || this.constructiontype.IsCustomized()
-                    || this.valverating.IsCustomized()
-                    || this.bodymatl.IsCustomized()
-                    || this.valveends.IsCustomized()
-                    || this.bonnettype.IsCustomized()
-                    || this.bonnetmatl.IsCustomized()
-                    || this.inletcontactfinish.IsCustomized()
-                    || this.lubehole.IsCustomized()
-                    || this.flowdirection.IsCustomized()
-                    || this.leakage.IsCustomized()
-                    || this.bonnetflangematl.IsCustomized()
-                    || this.bodystudmatl.IsCustomized()
-                    || this.bodynutmatl.IsCustomized()
-                    || this.bodygasketmatl.IsCustomized()
-                    || this.trimtype.IsCustomized()
-                    || this.cv.IsCustomized()
-                    || this.adjustedcv.IsCustomized()
-                    || this.plugtype.IsCustomized()
-                    || this.plugmatl.IsCustomized()
-                    || this.seatringtype.IsCustomized()
-                    || this.seatringmatl.IsCustomized()
-                    || this.stemshaftmatl.IsCustomized()
-                    || this.retainercagematl.IsCustomized()
-                    || this.plugpinmatl.IsCustomized()
-                    || this.seatringgasketmatl.IsCustomized()
-                    || this.flatconicalspringmatl.IsCustomized()
-                    || this.bushingbearingmatl.IsCustomized()
-                    || this.sealretainermatl.IsCustomized()
-                    || this.metalsealmatl.IsCustomized()
-                    || this.balancesealmatl.IsCustomized()
-                    || this.packingMatl.IsCustomized()
-                    || this.packingfollowermatl.IsCustomized()
-                    || this.packingflangematl.IsCustomized()
-                    || this.packingflangestudmatl.IsCustomized()
-                    || this.packingflangenutmatl.IsCustomized()
-                    || this.packingspacermatl.IsCustomized()
-                    || this.packingoringmatl.IsCustomized()
-                    || this.packingboxringwashermatl.IsCustomized()
-                    || this.packingretainingringmatl.IsCustomized()
-                    || this.packingspacertubematl.IsCustomized()
-                    || this.packingsafetypinmatl.IsCustomized()
-                    || this.inletsize.IsCustomized()
-                    || this.inletrating.IsCustomized()
-                    || this.inletschedule.IsCustomized()
-                    || this.outletsize.IsCustomized()
-                    || this.outletrating.IsCustomized()
-                    || this.outletschedule.IsCustomized()
-                    || this.outletcontactfinish.IsCustomized();
+                return this.valvetype?.IsCustomized() == true
+                    || this.valvesize?.IsCustomized() == true
+                    || this.constructiontype?.IsCustomized() == true
+                    || this.valverating?.IsCustomized() == true
+                    || this.bodymatl?.IsCustomized() == true
+                    || this.valveends?.IsCustomized() == true
+                    || this.bonnettype?.IsCustomized() == true
+                    || this.bonnetmatl?.IsCustomized() == true
+                    || this.inletcontactfinish?.IsCustomized() == true
+                    || this.lubehole?.IsCustomized() == true
+                    || this.flowdirection?.IsCustomized() == true
+                    || this.leakage?.IsCustomized() == true
+                    || this.bonnetflangematl?.IsCustomized() == true
+                    || this.bodystudmatl?.IsCustomized() == true
+                    || this.bodynutmatl?.IsCustomized() == true
+                    || this.bodygasketmatl?.IsCustomized() == true
+                    || this.trimtype?.IsCustomized() == true
+                    || this.cv?.IsCustomized() == true
+                    || this.adjustedcv?.IsCustomized() == true
+                    || this.plugtype?.IsCustomized() == true
+                    || this.plugmatl?.IsCustomized() == true
+                    || this.seatringtype?.IsCustomized() == true
+                    || this.seatringmatl?.IsCustomized() == true
+                    || this.stemshaftmatl?.IsCustomized() == true
+                    || this.retainercagematl?.IsCustomized() == true
+                    || this.plugpinmatl?.IsCustomized() == true
+                    || this.seatringgasketmatl?.IsCustomized() == true
+                    || this.flatconicalspringmatl?.IsCustomized() == true
+                    || this.bushingbearingmatl?.IsCustomized() == true
+                    || this.sealretainermatl?.IsCustomized() == true
+                    || this.metalsealmatl?.IsCustomized() == true
+                    || this.balancesealmatl?.IsCustomized() == true
+                    || this.packingMatl?.IsCustomized() == true
+                    || this.packingfollowermatl?.IsCustomized() == true
+                    || this.packingflangematl?.IsCustomized() == true
+                    || this.packingflangestudmatl?.IsCustomized() == true
+                    || this.packingflangenutmatl?.IsCustomized() == true
+                    || this.packingspacermatl?.IsCustomized() == true
+                    || this.packingoringmatl?.IsCustomized() == true
+                    || this.packingboxringwashermatl?.IsCustomized() == true
+                    || this.packingretainingringmatl?.IsCustomized() == true
+                    || this.packingspacertubematl?.IsCustomized() == true
+                    || this.packingsafetypinmatl?.IsCustomized() == true
+                    || this.inletsize?.IsCustomized() == true
+                    || this.inletrating?.IsCustomized() == true
+                    || this.inletschedule?.IsCustomized() == true
+                    || this.outletsize?.IsCustomized() == true
+                    || this.outletrating?.IsCustomized() == true
+                    || this.outletschedule?.IsCustomized() == true
+                    || this.outletcontactfinish?.IsCustomized() == true;
             }
 
             public Parameter bodyClosureMatl { get; set; }
@@ -1305,8 +1306,8 @@ namespace QuoteToXml
 
             internal bool isCustomized()
             {
-                return this.Model.IsCustomized()
-                    || this.BodyMaterial.IsCustomized();
+                return this.Model?.IsCustomized() == true
+                    || this.BodyMaterial?.IsCustomized() == true;
             }
 
             public Parameter Tag { get; set; }

@@ -29,7 +29,6 @@ namespace QuoteToXml {
             this.createtime = now;
         }
         
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string checksum {
             get {
                 return this.checksumField;
@@ -59,7 +58,6 @@ namespace QuoteToXml {
             }
         }
         
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string useremail {
             get {
                 return this.useremailField;
@@ -69,7 +67,6 @@ namespace QuoteToXml {
             }
         }
         
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string userlocation {
             get {
                 return this.userlocationField;
@@ -79,7 +76,6 @@ namespace QuoteToXml {
             }
         }
         
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string username {
             get {
                 return this.usernameField;
@@ -89,7 +85,6 @@ namespace QuoteToXml {
             }
         }
         
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string userphone {
             get {
                 return this.userphoneField;

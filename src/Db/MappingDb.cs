@@ -246,9 +246,9 @@ namespace QuoteToXml.Db
                                  " where AGENCY_ID = @p0;";
 
             DataTable tbl = GetTable(BuildCommand(commandText, positioner.agency.paramValue));
-            // If no row matches the agency, Rows[0] throws. A DBNull value comes back as null, not
-            // as an empty string.
-            returnValue = tbl.Rows[0].Field<string>("MAPPED_CHAR_VALUE");  
+            // An agency with no row gives an empty string, as the other lookups do. A DBNull value
+            // comes back as null, not as an empty string.
+            returnValue = tbl.Rows.Count > 0 ? tbl.Rows[0].Field<string>("MAPPED_CHAR_VALUE") : "";
             return returnValue;
         }
 
@@ -325,9 +325,9 @@ namespace QuoteToXml.Db
                 return INSTRUMENT_BUYOUTS.TRANSDUCER;
 
             //retreive the parameter values
-            string Transducer = transducer.model.paramValue;
-            string Output = transducer.outputsignal.paramValue;
-            string ElecConn = transducer.elecconn.paramValue;
+            string Transducer = transducer.model?.paramValue;
+            string Output = transducer.outputsignal?.paramValue;
+            string ElecConn = transducer.elecconn?.paramValue;
 
             // All three values are required. If any is empty, the result is an empty string with
             // no query.
@@ -355,8 +355,8 @@ namespace QuoteToXml.Db
             if (booster.isCustomized())
                 return INSTRUMENT_BUYOUTS.BOOSTER;
 
-            string Model = booster.model.paramValue;
-            string TempRange = booster.temprange.paramValue;
+            string Model = booster.model?.paramValue;
+            string TempRange = booster.temprange?.paramValue;
 
             if (!string.IsNullOrEmpty(Model) && !string.IsNullOrEmpty(TempRange))
             {
@@ -379,9 +379,9 @@ namespace QuoteToXml.Db
             if (Switch.isCustomized())
                 return INSTRUMENT_BUYOUTS.SWITCH;
 
-            string Model = Switch.model.paramValue;
-            string SwitchVoltage = Switch.switchvoltage.paramValue;
-            string Agency = Switch.switchagency.paramValue;
+            string Model = Switch.model?.paramValue;
+            string SwitchVoltage = Switch.switchvoltage?.paramValue;
+            string Agency = Switch.switchagency?.paramValue;
 
             if (!string.IsNullOrEmpty(Model) && !string.IsNullOrEmpty(SwitchVoltage) && !string.IsNullOrEmpty(Agency))
             {
@@ -409,10 +409,10 @@ namespace QuoteToXml.Db
             if (solenoid.isCustomized())
                 return INSTRUMENT_BUYOUTS.SOLENOID;
 
-            string Model = solenoid.model.paramValue;
-            string Voltage = solenoid.voltage.paramValue;
-            string Bodymatl = solenoid.bodymatl.paramValue;
-            string Maxshutoff = solenoid.maxshutoff.paramValue;
+            string Model = solenoid.model?.paramValue;
+            string Voltage = solenoid.voltage?.paramValue;
+            string Bodymatl = solenoid.bodymatl?.paramValue;
+            string Maxshutoff = solenoid.maxshutoff?.paramValue;
 
             if (!string.IsNullOrEmpty(Model) && !string.IsNullOrEmpty(Voltage) && !string.IsNullOrEmpty(Bodymatl) && !string.IsNullOrEmpty(Maxshutoff))
             {
@@ -444,8 +444,8 @@ namespace QuoteToXml.Db
                 }
                 else
                 {
-                    string model = lockupValve.Model.paramValue;
-                    string bodyMaterial = lockupValve.BodyMaterial.paramValue;
+                    string model = lockupValve.Model?.paramValue;
+                    string bodyMaterial = lockupValve.BodyMaterial?.paramValue;
 
                     // No table is queried for lockup valves. A standard lockup with both a model
                     // and a body material maps to the buyout value, and one missing either gives

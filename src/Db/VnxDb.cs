@@ -67,9 +67,9 @@ namespace QuoteToXml.Db {
 					tmp.paramtag = Convert.ToInt32(row["PARAMTAG"].ToString().Trim());
 					tmp.paramName = row["PARAMNAME"].ToString().Trim();
 					tmp.paramValue = row["PARAMVALUE"].ToString().Trim();
-					// Add throws on a duplicate name. The GROUP BY removes only rows that match in
-					// every column, so one name with two values still throws.
-					parameters.Add(tmp.paramName, tmp);
+					// The GROUP BY removes only rows that match in every column, so one name can come
+					// back with two values; the row read last wins.
+					parameters[tmp.paramName] = tmp;
 				}
 				// Check to make sure we found some items before proceeding
 				if (parameters.Values.Count > 0) {

@@ -158,9 +158,6 @@ namespace QuoteToXml.Formatters
                 }
                 xLine.Add(xFactoryNote);
 
-                // configversion is written a second time here, so the element appears twice in
-                // each line.
-                xLine.Add(new XElement("configversion", orderline.configversion));
                 XElement xConfiguration = Format(orderline.configuration);
 
                 xLine.Add(xConfiguration);

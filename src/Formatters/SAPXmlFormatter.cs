@@ -155,7 +155,6 @@ namespace QuoteToXml.Formatters
 
 
                 // Add the SAP Config
-                saporderline.Add(new XElement("configversion", orderline.configversion));
                 saporderline.Add(Format(orderline.configuration));
 
                 var config = saporderline.Element("configuration");

@@ -205,9 +205,7 @@ namespace QuoteToXml.SAP {
 		internal string ToStatus() {
 			var status = "";
 			var empty = "\t";
-			// This tests the constant itself, not this line's model, so every line gets the same
-			// answer.
-			var BomIndicator = string.IsNullOrEmpty(SAP_MODELS.MN_PART_BOM) ? "No" : "Yes";
+			var BomIndicator = SAP_MODELS.MN_PART_BOM.Equals(model) ? "Yes" : "No";
 			status = string.Join(empty, new[] { linenumber.ToString(), uniqueid, description, BomIndicator, isvalidated.ToString() }); ;
 			return status;
 		}

@@ -10,7 +10,7 @@ namespace QuoteToXml.ValSpeQ {
         
         private System.Collections.Generic.IDictionary<string, Parameter> parameters;
 
-        private Positioner positionerField;
+        private Positioner positionerField = new Positioner();
 
         public Booster booster;
 
@@ -2576,7 +2576,7 @@ namespace QuoteToXml.ValSpeQ {
                         }
                         this.parameters.TryGetValue("Special.bStemSeal", out spec);
                         if (spec.IsCustomized()) {
-                            customParameter = "Materials.bStemSeal";
+                            customParameter = "Materials.svsStemSeal";
                             this.parameters.TryGetValue(customParameter, out json);
                             this.stemseal = json;
                         }
@@ -2778,7 +2778,7 @@ namespace QuoteToXml.ValSpeQ {
                         break;
                     }
                 case ProductType.Level: {
-                        this.parameters.TryGetValue("LevelMaterialsbSpecialMechChamber", out spec);
+                        this.parameters.TryGetValue("LevelMaterials.bSpecialMechChamber", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "LevelMaterials.svsMechChamber";
                             this.parameters.TryGetValue(customParameter, out json);
@@ -3471,7 +3471,7 @@ namespace QuoteToXml.ValSpeQ {
             customParameter = "Special.Booster.bAirConnection";
             parameters.TryGetValue(customParameter, out spec);
             if (spec.IsCustomized()) {
-                customParameter = "Booster.svsAirConnectione";
+                customParameter = "Booster.svsAirConnection";
                 parameters.TryGetValue(customParameter, out spec);
                 boosterairconn = spec;
             }
@@ -4029,6 +4029,8 @@ namespace QuoteToXml.ValSpeQ {
                 parameters.TryGetValue(customParameter, out spec);
                 this.positioner.integratedMagnet = spec;
             }
+            customParameter = "Special.Positioner.bModelNumber";
+            parameters.TryGetValue(customParameter, out spec);
             if (spec.IsCustomized()) {
                 customParameter = "Positioner.svsModelNumber";
                 parameters.TryGetValue(customParameter, out spec);

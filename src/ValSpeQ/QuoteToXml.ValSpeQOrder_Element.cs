@@ -118,10 +118,10 @@ namespace QuoteToXml.ValSpeQ {
         }
 
         internal bool isCustomized() {
-            return action.IsCustomized() || airconn.IsCustomized() || airsetgauge.IsCustomized()
-                || airsetmodel.IsCustomized() || elecconn.IsCustomized() || inputsignal.IsCustomized()
-                || manufacturer.IsCustomized() || model.IsCustomized() || mount.IsCustomized()
-                || outputsignal.IsCustomized() || range.IsCustomized();
+            return action?.IsCustomized() == true || airconn?.IsCustomized() == true || airsetgauge?.IsCustomized() == true
+                || airsetmodel?.IsCustomized() == true || elecconn?.IsCustomized() == true || inputsignal?.IsCustomized() == true
+                || manufacturer?.IsCustomized() == true || model?.IsCustomized() == true || mount?.IsCustomized() == true
+                || outputsignal?.IsCustomized() == true || range?.IsCustomized() == true;
         }
 		
 		/// <remarks/>

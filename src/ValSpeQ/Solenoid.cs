@@ -138,15 +138,14 @@ namespace QuoteToXml.ValSpeQ
         /// </summary>
         internal bool isCustomized()
         {
-            // Each parameter must be non-null here, which the constructor guarantees only when its
-            // key was present.
-            return manufacturer.IsCustomized() ||
-                bodymatl.IsCustomized() ||
-                maxshutoff.IsCustomized() ||
-                model.IsCustomized() ||
-                position.IsCustomized() ||
-                sunshade.IsCustomized() ||
-                voltage.IsCustomized();
+            // A parameter whose key was missing is null and counts as not customized.
+            return manufacturer?.IsCustomized() == true ||
+                bodymatl?.IsCustomized() == true ||
+                maxshutoff?.IsCustomized() == true ||
+                model?.IsCustomized() == true ||
+                position?.IsCustomized() == true ||
+                sunshade?.IsCustomized() == true ||
+                voltage?.IsCustomized() == true;
         }
     }
 }

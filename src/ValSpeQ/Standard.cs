@@ -18,6 +18,7 @@ namespace QuoteToXml.ValSpeQ
         public Positioner positioner;
         public Transducer transducer;
         public Booster booster;
+        [XmlIgnore]
         public Switch switchField;
         public Solenoid solenoid;
         private string _itpTypeId;
@@ -1157,6 +1158,7 @@ namespace QuoteToXml.ValSpeQ
             }
         }
 
+        [XmlIgnore]
         public ICollection<Parameter> Parameters
         {
             get

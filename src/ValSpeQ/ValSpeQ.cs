@@ -111,6 +111,9 @@ namespace QuoteToXml.ValSpeQ {
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         public Parameter airset = new Parameter();
 
+        public Positioner() {
+        }
+
         public Positioner(System.Collections.Generic.IDictionary<string, Parameter> Parameters) {
             Parameter param;
             string key;

@@ -6,10 +6,14 @@ namespace QuoteToXml.ValSpeQ {
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://tempuri.org/ValSpeQOrder_Element.xsd")]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace = "http://tempuri.org/ValSpeQOrder_Element.xsd", IsNullable = false)]
 	public class ValSpeQOrderLine {
+		[System.Xml.Serialization.XmlElementAttribute(Order = 24)]
        public string quotenumber { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order = 25)]
 		public string sapsalesorder { get; set; }
 
+		[System.Xml.Serialization.XmlElementAttribute(Order = 26)]
 		public string itemNumber { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order = 27)]
 		public string revisionindex { get; set; }
 		private Tags tagsField = new Tags();
 		private Configuration configurationField = new Configuration();
@@ -55,6 +59,7 @@ namespace QuoteToXml.ValSpeQ {
 
 		private bool isValid;
 
+		[System.Xml.Serialization.XmlElementAttribute(Order = 28)]
 		public double curpdiscount;
 
 		[System.Xml.Serialization.XmlElementAttribute(Order = 2)]
@@ -270,7 +275,7 @@ namespace QuoteToXml.ValSpeQ {
 			}
 		}
 
-		[System.Xml.Serialization.XmlElementAttribute()]
+		[System.Xml.Serialization.XmlElementAttribute(Order = 23)]
 		public bool isvalidated {
 			get {
 				return this.isValid;
@@ -379,15 +384,15 @@ namespace QuoteToXml.ValSpeQ {
 		}
 
 		internal bool isCustomized() {
-			return this.switch1indic.IsCustomized()
-				|| this.switch1type.IsCustomized()
-				|| this.switch2indic.IsCustomized()
-				|| this.switch2type.IsCustomized()
-				|| this.switchagency.IsCustomized()
-				|| this.switchelecconn.IsCustomized()
-				|| this.manufacturer.IsCustomized()
-				|| this.model.IsCustomized()
-				|| this.switchvoltage.IsCustomized();
+			return this.switch1indic?.IsCustomized() == true
+				|| this.switch1type?.IsCustomized() == true
+				|| this.switch2indic?.IsCustomized() == true
+				|| this.switch2type?.IsCustomized() == true
+				|| this.switchagency?.IsCustomized() == true
+				|| this.switchelecconn?.IsCustomized() == true
+				|| this.manufacturer?.IsCustomized() == true
+				|| this.model?.IsCustomized() == true
+				|| this.switchvoltage?.IsCustomized() == true;
 		}
 	}
 }

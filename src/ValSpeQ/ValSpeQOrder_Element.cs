@@ -33,6 +33,7 @@ namespace QuoteToXml.ValSpeQ
 				    if (!string.IsNullOrEmpty (netprice))
 				    {
 					    this.extnet = Convert.ToDouble(netprice);
+					    this.extnetSpecified = true;
 				    }
 			    }
 		    }
@@ -194,7 +195,7 @@ namespace QuoteToXml.ValSpeQ
 
 		  public bool HasValue (string value)
 		  {
-			  return string.IsNullOrEmpty (value);
+			  return !string.IsNullOrEmpty (value);
 		  }
 	  }
 

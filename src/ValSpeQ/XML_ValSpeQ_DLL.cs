@@ -83,7 +83,7 @@ namespace QuoteToXml.ValSpeQ
         /// </summary>
         internal bool isCustomized()
         {
-            return airconn.IsCustomized() || manufacturer.IsCustomized() || model.IsCustomized() || temprange.IsCustomized();
+            return airconn?.IsCustomized() == true || manufacturer?.IsCustomized() == true || model?.IsCustomized() == true || temprange?.IsCustomized() == true;
         }
         public Parameter qty { get; set; }
 
@@ -361,6 +361,7 @@ namespace QuoteToXml.ValSpeQ
                     }
                 }
             }
+            database.Close();
             return version;
         }
         /// <summary>

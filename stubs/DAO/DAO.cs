@@ -35,6 +35,11 @@ namespace DAO
         }
 
         public Containers Containers { get; private set; }
+
+        // Each read opens and closes its own SQLite connection, so nothing stays open to close.
+        public void Close()
+        {
+        }
     }
 
     public class Containers

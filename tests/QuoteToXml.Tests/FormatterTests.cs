@@ -43,6 +43,7 @@ namespace QuoteToXml.Tests
             Assert.Equal(new[] { "FV-101", "FV-102" }, lines.Select(l => l.Element("tagnumber").Value));
             Assert.Equal(new[] { "10", "20" }, lines.Select(l => l.Element("linenumber").Value));
             Assert.All(lines, l => Assert.Equal("1", l.Element("qty").Value));
+            Assert.All(lines, l => Assert.Single(l.Elements("configversion")));
             var standard = lines[0].Element("configuration").Element("standard");
             Assert.Equal("EN / DE", standard.Element("NAMEPLATELANGUAGE").Value);
             Assert.Equal("2", standard.Element("VALVESIZE").Value);
@@ -61,6 +62,7 @@ namespace QuoteToXml.Tests
             Assert.Equal(new[] { "10", "20" }, lines.Select(l => l.Element("saplinenumber").Value));
             Assert.All(lines, l => Assert.Equal("1", l.Element("qty").Value));
             Assert.All(lines, l => Assert.Equal("1", l.Element("linenumber").Value));
+            Assert.All(lines, l => Assert.Single(l.Elements("configversion")));
             var standard = lines[1].Element("configuration").Element("standard");
             Assert.Equal("EN / DE", standard.Element("NAMEPLATELANGUAGE").Value);
             Assert.Equal("0.75", standard.Element("TRAVEL").Value);

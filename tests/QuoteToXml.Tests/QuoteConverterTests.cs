@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using QuoteToXml.Formatters;
 using QuoteToXml.SAP;
+using QuoteToXml.ValSpeQ;
 using Xunit;
 
 namespace QuoteToXml.Tests
@@ -130,12 +132,33 @@ namespace QuoteToXml.Tests
         }
 
         [Fact]
+        public void AccessoriesLackingAParameterStillMap()
+        {
+            var standard = ValveLine(
+                "DELETE FROM CONFIG WHERE PARAMNAME LIKE '%Transducer.iModel'",
+                "DELETE FROM CONFIG WHERE PARAMNAME LIKE '%Booster.iModel'",
+                "DELETE FROM CONFIG WHERE PARAMNAME LIKE '%Switch.iSwitch1Indicates'",
+                "DELETE FROM CONFIG WHERE PARAMNAME LIKE '%Solenoid.iModel'",
+                "DELETE FROM CONFIG WHERE PARAMNAME LIKE '%Valve1Model'");
+
+            Assert.Equal("LIMITSWITCH-LS200", standard["LIMITSWITCH"]);
+            Assert.False(standard.ContainsKey("I_PTRANSDUCERS"));
+            var none = new Dictionary<string, Parameter>();
+            Assert.False(new Valve(none).isCustomized());
+            Assert.False(new LockupValve(none, 1).isCustomized());
+        }
+
+        [Fact]
         public void PositionersMapByTheirModel()
         {
             var svi = ValveLine(SetParameter("Positioner.iModel", "80"));
             Assert.Equal("SVI2-21113111", svi["POSITIONER_MODELNUMBER"]);
             Assert.Equal("ATEX / IECEX", svi["MN_SVI_CERTIFICATIONTYPE"]);
             Assert.False(svi.ContainsKey("POSITIONER"));
+
+            var unknownAgency = ValveLine(SetParameter("Positioner.iModel", "80"), SetParameter("Positioner.iAgency", "9"));
+            Assert.Equal("SVI2-21113111", unknownAgency["POSITIONER_MODELNUMBER"]);
+            Assert.False(unknownAgency.ContainsKey("MN_SVI_CERTIFICATIONTYPE"));
 
             var unmapped = ValveLine(SetParameter("Positioner.iModel", "99"));
             Assert.Equal("POSITIONER-BUYOUT", unmapped["POSITIONER"]);

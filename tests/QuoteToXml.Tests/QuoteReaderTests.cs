@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using QuoteToXml.ValSpeQ;
 using Xunit;
 
@@ -26,6 +28,15 @@ namespace QuoteToXml.Tests
                 Assert.Equal(1, order.order.nameplatelanguage1);
                 Assert.Equal(2, order.order.nameplatelanguage2);
                 Assert.Equal(new[] { "Ann Lee:60:1", "Bob Roe:40:2" }, order.order.SalesPersons.Select(p => p.name + ":" + p.creditpct + ":" + p.seqnbr));
+
+                order.xmlgenfiledata.checksum = "C-17";
+                order.xmlgenfiledata.username = "lee";
+                var serializer = new XmlSerializer(typeof(XmlFileData));
+                var text = new StringWriter();
+                serializer.Serialize(text, order.xmlgenfiledata);
+                var read = (XmlFileData)serializer.Deserialize(new StringReader(text.ToString()));
+                Assert.Equal("C-17", read.checksum);
+                Assert.Equal("lee", read.username);
             }
         }
 
@@ -62,6 +73,9 @@ namespace QuoteToXml.Tests
                 Assert.Equal(new[] { "FV-101:000010", "FV-102:000020" }, valve.Tags.assembly.Select(a => a.description + ":" + a.SAPLineNumber));
                 Assert.Equal("Ashcroft", valve.configuration.useraccy[0].manufacturer);
                 Assert.Equal(45.5, valve.configuration.useraccy[0].extnet);
+                var accessory = new StringWriter();
+                new XmlSerializer(typeof(UserAccy)).Serialize(accessory, valve.configuration.useraccy[0]);
+                Assert.Contains("extnet=\"45.5\"", accessory.ToString());
 
                 var conditions = valve.configuration.serviceConditions.Cast<LiquidServiceCondition>().ToList();
                 Assert.Equal(7, conditions.Count);
@@ -99,7 +113,19 @@ namespace QuoteToXml.Tests
 
                 Assert.Equal(1, line.linenumber);
                 Assert.Equal("2", line.revisionindex);
+
+                ValSpeQOrderLine both = reader.ReadOrderLine("1, 2");
+                Assert.Equal(2, both.linenumber);
             }
+        }
+
+        [Fact]
+        public void AnEmptyListLeavesTheEarlierListWhole()
+        {
+            var builder = new DelimitedStringBuilder<int>();
+
+            Assert.Equal("101,102", builder.ToDelimitedString(new[] { 101, 102 }));
+            Assert.Equal("101,102", builder.ToDelimitedString(new int[0]));
         }
 
         [Fact]
