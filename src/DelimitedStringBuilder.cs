@@ -30,6 +30,7 @@ namespace QuoteToXml
         {
             if (Objects != null)
             {
+                int start = builder.Length;
                 foreach (T val in Objects)
                 {
                     // Each item gets a trailing delimiter; for 1,2,3 with "," this yields "1,2,3,"
@@ -38,7 +39,7 @@ namespace QuoteToXml
                 }
                 int pos;
                 // Only a call that appended items has a trailing delimiter to remove.
-                if (Objects.Any())
+                if (builder.Length > start)
                 {
                     // Removes only the last delimiter, which is the one appended after the final
                     // item.
