@@ -7,7 +7,7 @@ namespace QuoteToXml
 {
     /// <summary>
     /// Joins items with a delimiter; the builder is a field, so each call appends to what earlier
-    /// calls produced on the same instance.
+    /// calls produced on the same instance, after a delimiter.
     /// </summary>
     class DelimitedStringBuilder<T>
     {
@@ -47,6 +47,11 @@ namespace QuoteToXml
                     if (pos > -1)
                     {
                         builder.Remove(pos, this.Delimiter.Length);
+                    }
+                    // Items of a later call follow the earlier ones after a delimiter.
+                    if (start > 0)
+                    {
+                        builder.Insert(start, this.delimiter);
                     }
                 }
             }

@@ -120,12 +120,13 @@ namespace QuoteToXml.Tests
         }
 
         [Fact]
-        public void AnEmptyListLeavesTheEarlierListWhole()
+        public void LaterListsLeaveTheEarlierListWhole()
         {
             var builder = new DelimitedStringBuilder<int>();
 
             Assert.Equal("101,102", builder.ToDelimitedString(new[] { 101, 102 }));
             Assert.Equal("101,102", builder.ToDelimitedString(new int[0]));
+            Assert.Equal("101,102,103", builder.ToDelimitedString(new[] { 103 }));
         }
 
         [Fact]
