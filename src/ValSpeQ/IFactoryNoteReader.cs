@@ -2,14 +2,6 @@ using System.Collections.Generic;
 
 namespace QuoteToXml.ValSpeQ
 {
-    enum FluidType
-    {
-        None,
-        Liquid,
-        Gas,
-        Steam,
-        TwoPhase
-    }
     /// <summary>
     /// Returns the factory notes for one quote line, selected by its GULI.
     /// </summary>

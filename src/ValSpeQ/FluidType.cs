@@ -1,0 +1,11 @@
+namespace QuoteToXml.ValSpeQ
+{
+    enum FluidType
+    {
+        None,
+        Liquid,
+        Gas,
+        Steam,
+        TwoPhase
+    }
+}
