@@ -45,19 +45,19 @@ namespace QuoteToXml.Db {
 			base.Dispose(disposing);
 		}
 		/**
-		 * <param name="guli">A list of line numbers for config items, separated by commas</param>
+		 * <param name="lineNumbers">A list of line numbers for config items, separated by commas</param>
 		 * 
 		 */
-		public IDictionary<string, Parameter> ReadParameters(string guli) {
+		public IDictionary<string, Parameter> ReadParameters(string lineNumbers) {
 			// A fresh dictionary per call, so results from an earlier read never leak into this
 			// one.
 			parameters = new Dictionary<string, Parameter>(initCap);
 			// Check if the aggregated values are empty or not
-			if (!String.IsNullOrEmpty(guli)) {
+			if (!String.IsNullOrEmpty(lineNumbers)) {
 				// Only entries that parse as integers reach the IN list, so stray text cannot
 				// alter the query. Example: " 3, x,7" gives "3,7". If nothing parses, the list is
 				// empty and the query fails.
-				string lines = string.Join(",", guli.Split(',').Select(s => s.Trim()).Where(s => { long n; return long.TryParse(s, out n); }));
+				string lines = string.Join(",", lineNumbers.Split(',').Select(s => s.Trim()).Where(s => { long n; return long.TryParse(s, out n); }));
 				string cmdText = "Select CONFIG.PARAMTAG, CONFIG.PARAMNAME, CONFIG.PARAMVALUE From CONFIG "
 						+ " Where CONFIG.LINE IN (" + lines
 						+ ") group by CONFIG.PARAMTAG, CONFIG.PARAMNAME, CONFIG.PARAMVALUE Order by CONFIG.PARAMNAME ";
@@ -82,7 +82,7 @@ namespace QuoteToXml.Db {
 		}
 
 
-		public object QuoteIdenitifer {
+		public object QuoteIdentifier {
 			get {
 				return builder["Data Source"];
 			}

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 namespace QuoteToXml.ValSpeQ
 {
     /// <summary>
-    /// Returns the factory notes for one quote line, selected by its GULI.
+    /// Returns the factory notes for one quote line, selected by its line number.
     /// </summary>
     interface IFactoryNoteReader
     {
-        List<FactoryNote> ReadFactoryNotes(string guli);
+        List<FactoryNote> ReadFactoryNotes(string lineNos);
     }
 }

@@ -13,8 +13,8 @@ namespace QuoteToXml.ValSpeQ
         /// Data from ValSpeQ.
         /// GULI, fluid, ...
         /// </summary>
-        /// <param name="lineIdentifier">"GULI" value</param>
-        ValSpeQOrderLine ReadOrderLine(string lineIdentifier);
+        /// <param name="lineNumbers">Line numbers, separated by commas</param>
+        ValSpeQOrderLine ReadOrderLine(string lineNumbers);
         /// <summary>
         /// Reads the header of the quote the reader was opened on.
         /// </summary>

@@ -55,7 +55,7 @@ namespace QuoteToXml.ValSpeQ
                 // The getter returns the wrapper's identifier, which the setter assigns from the
                 // path. ReadValSpeQVersion reopens the file through this value, so both sides have
                 // to keep holding a file path.
-                return quote.QuoteIdenitifer.ToString();
+                return quote.QuoteIdentifier.ToString();
             }
             set
             {
@@ -69,24 +69,24 @@ namespace QuoteToXml.ValSpeQ
                 }
                 else
                 {
-                    quote.QuoteIdenitifer = value;
+                    quote.QuoteIdentifier = value;
                 }
             }
         }
         /// <summary>
         /// This method reads all the Order-line from quote
         /// </summary>
-        /// <param name="guli"></param>
-        public ValSpeQOrderLine ReadOrderLine(string guli)
+        /// <param name="lineNumbers">Line numbers, separated by commas</param>
+        public ValSpeQOrderLine ReadOrderLine(string lineNumbers)
         {
             // The line list is concatenated straight into SQL IN clauses below, so it must pass
             // IsNumericList first. That check lets null through, and null is caught by the test
             // just before it.
-            if (string.IsNullOrEmpty(guli))
+            if (string.IsNullOrEmpty(lineNumbers))
             {
                 throw new ArgumentException();
             }
-            if (!IsNumericList(guli))
+            if (!IsNumericList(lineNumbers))
             {
                 throw new ArgumentException("Line number list contains invalid characters.");
             }
@@ -95,7 +95,7 @@ namespace QuoteToXml.ValSpeQ
             IFactoryNoteReader factoryNoteReader = new FactoryNoteReader(quote);
             ValSpeQOrderLine obj = new ValSpeQOrderLine();
             //Read all paramvalue, paramname and lineno from CONFIG
-            parameterDict = quote.ReadParameters(guli);
+            parameterDict = quote.ReadParameters(lineNumbers);
 
             //To check if parameter table contains any rows.
             if (parameterDict.Count > 0)
@@ -103,7 +103,7 @@ namespace QuoteToXml.ValSpeQ
                 // Service level rows keep their item number under a different parameter name, and
                 // only for product 2. The OR branch picks them up alongside the normal item number
                 // rows.
-                String sqlStatement = "Select CO_LINE.LINE_NO, CO_LINE.PRODUCT, CO_LINE.QTY, CO_LINE.REQUESTED_DATE, CO_LINE.LIST_PRICE, CO_LINE.CONS_NET_MULT, CO_LINE.NETADDERS, CO_LINE.CONS_NET_PRICE, CO_LINE.DISCOUNT_PERCENT, CO_LINE.CURP_PRICE, CO_LINE.CONFIG_STATUS, CO_LINE.DESCRIPTION, CO_LINE.PRODUCT, CO_LINE.CONFIG_VERSION, CO_LINE.SIZEOCX_VERSION, CO_LINE.SIZEDB_VERSION, CO_LINE.PRICEOCX_VERSION, CO_LINE.PRICEDB_VERSION, CO_LINE.GULI, CO_LINE.CHAR4, CO_LINE.CURP_DISCOUNT, CONFIG.PARAMVALUE From CO_LINE, CONFIG where CO_LINE.LINE_NO In (" + guli + ") "
+                String sqlStatement = "Select CO_LINE.LINE_NO, CO_LINE.PRODUCT, CO_LINE.QTY, CO_LINE.REQUESTED_DATE, CO_LINE.LIST_PRICE, CO_LINE.CONS_NET_MULT, CO_LINE.NETADDERS, CO_LINE.CONS_NET_PRICE, CO_LINE.DISCOUNT_PERCENT, CO_LINE.CURP_PRICE, CO_LINE.CONFIG_STATUS, CO_LINE.DESCRIPTION, CO_LINE.PRODUCT, CO_LINE.CONFIG_VERSION, CO_LINE.SIZEOCX_VERSION, CO_LINE.SIZEDB_VERSION, CO_LINE.PRICEOCX_VERSION, CO_LINE.PRICEDB_VERSION, CO_LINE.GULI, CO_LINE.CHAR4, CO_LINE.CURP_DISCOUNT, CONFIG.PARAMVALUE From CO_LINE, CONFIG where CO_LINE.LINE_NO In (" + lineNumbers + ") "
                                     // since service level isn't saved in Config DB like other config params we'll need a special where clause to get it
                                     + " AND ((CONFIG.PARAMNAME='Parameters.ItemData.sItem"
                                     + "' AND CO_LINE.LINE_NO = CONFIG.LINE) "
@@ -115,7 +115,7 @@ namespace QuoteToXml.ValSpeQ
 
                 DataTable dt = quote.GetTable(sqlStatement);
                 ProductType productType = ProductType.None;
-                // Every row overwrites the same obj. With several line numbers in guli, the values
+                // Every row overwrites the same obj. With several line numbers, the values
                 // from the last row by GULI order win, and productType comes from that row too.
                 foreach (DataRow dr in dt.Rows)
                 {
@@ -190,14 +190,14 @@ namespace QuoteToXml.ValSpeQ
                     obj.model = GetProductModel(productType);
                 }
                 //Get Tags Info
-                obj.Tags = new Tags(guli, parameterDict);
+                obj.Tags = new Tags(lineNumbers, parameterDict);
 
                 //Tag Assembly 
                 List<Assembly> assemblyList = new List<Assembly>();
                 Assembly obj2;
                 // CO_SEQ = 0 limits the query to the tag rows of the line itself. Ordering by
                 // TAG_NUM fixes the order of the assembly array in the XML.
-                sqlStatement = "Select TAG_NUM, SERIAL_NUM, CHAR2 from TAG WHERE  LINE_NO in (" + guli + ") AND CO_SEQ = 0  ORDER BY TAG_NUM ASC";
+                sqlStatement = "Select TAG_NUM, SERIAL_NUM, CHAR2 from TAG WHERE  LINE_NO in (" + lineNumbers + ") AND CO_SEQ = 0  ORDER BY TAG_NUM ASC";
                 DataTable dt2 = quote.GetTable(sqlStatement);
                 foreach (DataRow dr2 in dt2.Rows)
                 {

@@ -115,7 +115,7 @@ namespace QuoteToXml.ValSpeQ {
             assembly = new Assembly[0];
         }
 
-        internal Tags(string guli, System.Collections.Generic.IDictionary<string, Parameter> Parameters)
+        internal Tags(string lineNumbers, System.Collections.Generic.IDictionary<string, Parameter> Parameters)
         {
             IDictionary<string, Parameter> dict = Parameters;
             if (dict.ContainsKey("Parameters.ItemData.sBoosterTag"))
