@@ -194,18 +194,18 @@ namespace QuoteToXml.ValSpeQ
 
                 //Tag Assembly 
                 List<Assembly> assemblyList = new List<Assembly>();
-                Assembly obj2;
+                Assembly assembly;
                 // CO_SEQ = 0 limits the query to the tag rows of the line itself. Ordering by
                 // TAG_NUM fixes the order of the assembly array in the XML.
                 sqlStatement = "Select TAG_NUM, SERIAL_NUM, CHAR2 from TAG WHERE  LINE_NO in (" + lineNumbers + ") AND CO_SEQ = 0  ORDER BY TAG_NUM ASC";
-                DataTable dt2 = quote.GetTable(sqlStatement);
-                foreach (DataRow dr2 in dt2.Rows)
+                DataTable tblTags = quote.GetTable(sqlStatement);
+                foreach (DataRow dr in tblTags.Rows)
                 {
-                    obj2 = new Assembly();
-                    obj2.tagseqno = dr2["TAG_NUM"].ToString();
-                    obj2.description = dr2["SERIAL_NUM"].ToString();
-                    obj2.SAPLineNumber = dr2["CHAR2"].ToString();
-                    assemblyList.Add(obj2);
+                    assembly = new Assembly();
+                    assembly.tagseqno = dr["TAG_NUM"].ToString();
+                    assembly.description = dr["SERIAL_NUM"].ToString();
+                    assembly.SAPLineNumber = dr["CHAR2"].ToString();
+                    assemblyList.Add(assembly);
                 }
                 obj.Tags.assembly = assemblyList.ToArray();
 
@@ -573,15 +573,15 @@ namespace QuoteToXml.ValSpeQ
             {
                 // The designation is text inside a quoted SQL literal, so single quotes are
                 // doubled below.
-                string ITP_Desgination = parameterDict["QualityPlans.sITP"].paramValue.ToString();
+                string ITP_Designation = parameterDict["QualityPlans.sITP"].paramValue;
 
-                string query = "select ITP_ID,ITP_TYPE_ID from QUOTE_ITP_HEADER where ITP_DESIGNATION = '" + ITP_Desgination.Replace("'", "''") + "';";
+                string query = "select ITP_ID,ITP_TYPE_ID from QUOTE_ITP_HEADER where ITP_DESIGNATION = '" + ITP_Designation.Replace("'", "''") + "';";
                 DataTable tblITPDetails = quote.GetTable(query);
                 // The designation has to map to a single ITP type, because that type id is used
                 // as-is in the requirements query.
                 if (tblITPDetails.Rows.Count > 1)
                 {
-                    throw new Exception("ITP designation " + ITP_Desgination + " has more than one itp type id");
+                    throw new Exception("ITP designation " + ITP_Designation + " has more than one itp type id");
                 }
                 var ITP_Id = "";
                 foreach (DataRow dr in tblITPDetails.Rows)
@@ -602,7 +602,7 @@ namespace QuoteToXml.ValSpeQ
                         " where ITP_ID = " + ITP_Id + " and ITP_OPTION_ID is not NULL;";
                     DataTable tblItpOptions = quote.GetTable(query);
 
-                    List<qpitem> sbItpOptionDelimited = new List<qpitem>();
+                    List<qpitem> itpOptions = new List<qpitem>();
 
                     if (tblItpOptions.Rows.Count > 0)
                     {
@@ -625,14 +625,14 @@ namespace QuoteToXml.ValSpeQ
                                 itpOption.WHR = whr.Contains("H") ? "HOLD" : itpOption.WHR;
                                 itpOption.WHR = whr.Contains("W") ? "WITNESS" : itpOption.WHR;
                             }
-                            sbItpOptionDelimited.Add(itpOption);
+                            itpOptions.Add(itpOption);
                         }
                     }
 
                     // Only options with a W, H or R flag are placed in the IN list. The options
                     // without a flag are still returned in Itp_requirements, just without
                     // requirement text.
-                    var filtered = sbItpOptionDelimited.Where(x => !String.IsNullOrEmpty(x.WHR));
+                    var filtered = itpOptions.Where(x => !String.IsNullOrEmpty(x.WHR));
                     if (filtered.Count() > 0)
                     {
                         var option_ids = sb.ToDelimitedString(filtered);
@@ -658,7 +658,7 @@ namespace QuoteToXml.ValSpeQ
                             foreach (DataRow dr in tblRequirements.Rows)
                             {
                                 // get corresponding itp option
-                                qpitem option = sbItpOptionDelimited.Find(x => x.ItpOptionId.Equals(dr["ITP_OPTION_ID"].ToString()));
+                                qpitem option = itpOptions.Find(x => x.ItpOptionId.Equals(dr["ITP_OPTION_ID"].ToString()));
                                 if (!String.IsNullOrEmpty(dr["ITP_REQUIREMENT_ID"].ToString()))
                                 {
                                     option.RequirementId = dr["ITP_REQUIREMENT_ID"].ToString();
@@ -670,7 +670,7 @@ namespace QuoteToXml.ValSpeQ
                             }
                         }
                     }
-                    obj.Itp_requirements = sbItpOptionDelimited.ToArray();
+                    obj.Itp_requirements = itpOptions.ToArray();
                 }
             }
             return obj;
