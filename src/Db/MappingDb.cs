@@ -302,8 +302,7 @@ namespace QuoteToXml.Db
                 // A requirement id with no row for the current ERP system gives an empty string.
                 string sCmd = "Select MAPPED_CHAR_VALUE from ITP_REQUIREMENT_M where ITP_REQUIREMENT_ID in (@p0) and ERP_SYSTEM_ID = " + (int)ERP + ";";
 
-                DataTable table = new DataTable();
-                table = GetTable(BuildCommand(sCmd, ITPRequirementId));
+                DataTable table = GetTable(BuildCommand(sCmd, ITPRequirementId));
 
                 if (table.Rows.Count > 0)
                 {
@@ -552,8 +551,7 @@ namespace QuoteToXml.Db
                 // A type id with no row for the current ERP system gives an empty string.
                 string sCmd = "Select MAPPED_CHAR_VALUE from ITP_TYPE_M where ITP_TYPE_ID in (@p0) and ERP_SYSTEM_ID = " + (int)ERP + ";";
 
-                DataTable table = new DataTable();
-                table = GetTable(BuildCommand(sCmd, ITPTypeId));
+                DataTable table = GetTable(BuildCommand(sCmd, ITPTypeId));
 
                 if (table.Rows.Count > 0)
                 {
@@ -626,7 +624,7 @@ namespace QuoteToXml.Db
             // positioner with no model returns an empty string.
             if (!string.IsNullOrEmpty(positioner.model.paramValue) && string.IsNullOrEmpty(result))
             {
-                result = "POSITIONER-BUYOUT";
+                result = INSTRUMENT_BUYOUTS.POSITIONER;
             }
 
             return result;
@@ -729,8 +727,7 @@ namespace QuoteToXml.Db
             {
                 string sCmd = "Select SAP_MODEL from LLC_SAP_MODEL_L where LEVEL_TYPE_ID in (@p0)";
 
-                DataTable table = new DataTable();
-                table = GetTable(BuildCommand(sCmd, levelTypeId));
+                DataTable table = GetTable(BuildCommand(sCmd, levelTypeId));
 
                 if (table.Rows.Count > 0)
                 {
@@ -895,7 +892,7 @@ namespace QuoteToXml.Db
             {
                 string sCmd = "Select MAPPED_CHAR_VALUE from POSITIONER_SVI2AP where ACCY_MODEL_ID in (@p0) and OPTION_DIAGNOSTICLEVEL_ID IN (@p1) and OPTION_DOUBLEACTING_ID IN (@p2) and OPTION_PNEUMATICS_ID IN (@p3) and OPTION_DISPLAY_ID IN (@p4) and OPTION_OFFSHORE_ID IN (@p5) and SIGNAL_ID IN (@p6) and OPTION_POSITIONTRANSMIT_ID IN (@p7) and AGENCY_ID in (@p8) and ERP_SYSTEM_ID = " + (int)ERP + ";";
 
-                // This is the same order as the SVI lookup, with the agency added last for @p9.
+                // This is the same order as the SVI lookup, with the agency added last for @p8.
                 DataTable table = GetTable(BuildCommand(sCmd, Model, DiagnosticLevel, DoubleActing, Pneumatics, Display, Offshore, Signal, Transmitter, Agency));
                 if (table.Rows.Count > 0)
                 {
@@ -925,7 +922,7 @@ namespace QuoteToXml.Db
             if (tbl.Rows.Count > 0)
             {
                 // The mapped column is the only column selected, so index 0 reads it.
-                returnValue = (string)tbl.Rows[0][0].ToString();
+                returnValue = tbl.Rows[0][0].ToString();
             }
             return returnValue;
         }

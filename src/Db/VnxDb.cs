@@ -125,18 +125,17 @@ namespace QuoteToXml.Db {
 				if (this.parameters.TryGetValue(row["PARAMNAME"].ToString(), out Parameter result)) {
 					// Remove the corresponding associated parameters
 					if (this.parameters.TryGetValue(row["TEXT_PARAMNAME"].ToString(), out Parameter toRemove)) {
-						// The cast throws if the stored Parameter is not a SimpleParameter.
-						result.StandardParameters.Add((SimpleParameter)toRemove);
+						result.StandardParameters.Add(toRemove);
 						// Removing entries here is allowed because the loop walks the mapping
 						// rows, not the dictionary.
 						parameters.Remove(toRemove.paramName);
 					}
 					if (this.parameters.TryGetValue(row["CUSTOM_PARAMNAME"].ToString(), out toRemove)) {
-						result.CustomParameters.Add((SimpleParameter)toRemove);
+						result.CustomParameters.Add(toRemove);
 						parameters.Remove(toRemove.paramName);
 					}
 					if (this.parameters.TryGetValue(row["CUSTOM_BOOL_PARAMNAME"].ToString(), out toRemove)) {
-						result.CustomBooleanParameters.Add((SimpleParameter)toRemove);
+						result.CustomBooleanParameters.Add(toRemove);
 						parameters.Remove(toRemove.paramName);
 					}
 				}
