@@ -126,45 +126,38 @@ namespace QuoteToXml
                     }
                     
                     {
-                        string newPositioner = "";
+                        string mappedValue = "";
 
-                        bool isCustomized = false;
-                        if (orderline.configuration.standard.positioner.model.IsCustomized())
-                        {
-                            isCustomized = true;
-                        }
-                        else {
-                            isCustomized = false; 
-                        }
+                        bool isCustomized = orderline.configuration.standard.positioner.model.IsCustomized();
                         // An SVI positioner model that is not customized goes through model number
                         // and certification mapping. Any other positioner goes through
                         // MapPositioner, which also uses the valve motion and whether a Cv is
                         // present.
                         if (isSviPositioner && !isCustomized)
                         {
-                            newPositioner = mappingDb.MapPositionerModelNumber(orderline.configuration.standard.positioner);
-                            if (!String.IsNullOrEmpty(newPositioner))
+                            mappedValue = mappingDb.MapPositionerModelNumber(orderline.configuration.standard.positioner);
+                            if (!String.IsNullOrEmpty(mappedValue))
                             {
-                               outOrderLine.configuration.standard.Add("POSITIONER_MODELNUMBER", newPositioner);
+                               outOrderLine.configuration.standard.Add("POSITIONER_MODELNUMBER", mappedValue);
                             }
 
-                            newPositioner = mappingDb.MapPositionerCertification(orderline.configuration.standard.positioner);
-                            if (!String.IsNullOrEmpty(newPositioner))
+                            mappedValue = mappingDb.MapPositionerCertification(orderline.configuration.standard.positioner);
+                            if (!String.IsNullOrEmpty(mappedValue))
                             {
-                                outOrderLine.configuration.standard.Add("MN_SVI_CERTIFICATIONTYPE", newPositioner);
+                                outOrderLine.configuration.standard.Add("MN_SVI_CERTIFICATIONTYPE", mappedValue);
                             }
                         }
                         else
                         {
-                            newPositioner = mappingDb.MapPositioner(orderline.configuration.standard.positioner, valveMotion, cvPresent);
-                            if (!String.IsNullOrEmpty(newPositioner))
+                            mappedValue = mappingDb.MapPositioner(orderline.configuration.standard.positioner, valveMotion, cvPresent);
+                            if (!String.IsNullOrEmpty(mappedValue))
                             {
-                                outOrderLine.configuration.standard.Add("POSITIONER", newPositioner);
+                                outOrderLine.configuration.standard.Add("POSITIONER", mappedValue);
                             }
                         }                       
                     
                         //Condition :: When positioner is buyout model number in ALZIP is given "BUYOUT"
-                        if (newPositioner.Equals(INSTRUMENT_BUYOUTS.POSITIONER) && outOrderLine.configuration.standard.ContainsKey("POSITIONERMODEL"))
+                        if (mappedValue.Equals(INSTRUMENT_BUYOUTS.POSITIONER) && outOrderLine.configuration.standard.ContainsKey("POSITIONERMODEL"))
                         {
                             outOrderLine.configuration.standard["POSITIONERMODEL"] = "BUYOUT";
                         }
@@ -172,25 +165,25 @@ namespace QuoteToXml
                        
                         // SVI TEMP CODE ENDS
 
-                        newPositioner = mappingDb.MapTransducer(orderline.configuration.standard.transducer);
-                        if (!String.IsNullOrEmpty(newPositioner))
+                        mappedValue = mappingDb.MapTransducer(orderline.configuration.standard.transducer);
+                        if (!String.IsNullOrEmpty(mappedValue))
                         {
-                            outOrderLine.configuration.standard.Add("I_PTRANSDUCERS", newPositioner);
+                            outOrderLine.configuration.standard.Add("I_PTRANSDUCERS", mappedValue);
                         }
-                        newPositioner = mappingDb.MapBooster(orderline.configuration.standard.booster);
-                        if (!String.IsNullOrEmpty(newPositioner))
+                        mappedValue = mappingDb.MapBooster(orderline.configuration.standard.booster);
+                        if (!String.IsNullOrEmpty(mappedValue))
                         {
-                            outOrderLine.configuration.standard.Add("VOLUMEBOOSTER", newPositioner);
+                            outOrderLine.configuration.standard.Add("VOLUMEBOOSTER", mappedValue);
                         }
-                        newPositioner = mappingDb.MapSwitch(orderline.configuration.standard.switch1);
-                        if (!String.IsNullOrEmpty(newPositioner))
+                        mappedValue = mappingDb.MapSwitch(orderline.configuration.standard.switch1);
+                        if (!String.IsNullOrEmpty(mappedValue))
                         {
-                            outOrderLine.configuration.standard.Add("LIMITSWITCH", newPositioner);
+                            outOrderLine.configuration.standard.Add("LIMITSWITCH", mappedValue);
                         }
-                        newPositioner = mappingDb.MapSolenoid(orderline.configuration.standard.solenoid);
-                        if (!String.IsNullOrEmpty(newPositioner))
+                        mappedValue = mappingDb.MapSolenoid(orderline.configuration.standard.solenoid);
+                        if (!String.IsNullOrEmpty(mappedValue))
                         {
-                            outOrderLine.configuration.standard.Add("SOLENOIDVALVES", newPositioner);
+                            outOrderLine.configuration.standard.Add("SOLENOIDVALVES", mappedValue);
                         }
                        
                         // The first lockup valve goes to AIRLOCKUPRELAY and later ones to
@@ -199,13 +192,13 @@ namespace QuoteToXml
                         // later ones down.
                         for (int idx = 0; idx < orderline.configuration.standard.pneumatics.LockupValves.Count; idx++)
                         {
-                            newPositioner = mappingDb.MapLockup(orderline.configuration.standard.pneumatics.LockupValves[idx]);
-                            if(!String.IsNullOrEmpty(newPositioner))
+                            mappedValue = mappingDb.MapLockup(orderline.configuration.standard.pneumatics.LockupValves[idx]);
+                            if(!String.IsNullOrEmpty(mappedValue))
                             {
                                 if (idx == 0)
-                                    outOrderLine.configuration.standard.Add("AIRLOCKUPRELAY", newPositioner);
+                                    outOrderLine.configuration.standard.Add("AIRLOCKUPRELAY", mappedValue);
                                 else
-                                    outOrderLine.configuration.standard.Add("AIRLOCKUPRELAY" + (idx+1), newPositioner);
+                                    outOrderLine.configuration.standard.Add("AIRLOCKUPRELAY" + (idx+1), mappedValue);
                             }
                         }
 						
@@ -228,10 +221,10 @@ namespace QuoteToXml
                             }
                             else
                             {
-                                newPositioner = mappingDb.MapSize(orderline.configuration.standard.valve.inletsize.paramValue);
-                                if (!String.IsNullOrEmpty(newPositioner))
+                                mappedValue = mappingDb.MapSize(orderline.configuration.standard.valve.inletsize.paramValue);
+                                if (!String.IsNullOrEmpty(mappedValue))
                                 {
-                                    outOrderLine.configuration.standard.Add("VALVEINLET", newPositioner);
+                                    outOrderLine.configuration.standard.Add("VALVEINLET", mappedValue);
                                 }
                             }
                         }
@@ -251,27 +244,27 @@ namespace QuoteToXml
                             outOrderLine.configuration.standard.Add("REVISION", orderline.revisionindex);
                         }
 
-                        newPositioner = mappingDb.MapReducer(orderline.configuration.standard.inletReducer);
-                        if (!String.IsNullOrEmpty(newPositioner))
+                        mappedValue = mappingDb.MapReducer(orderline.configuration.standard.inletReducer);
+                        if (!String.IsNullOrEmpty(mappedValue))
                         {
-                            outOrderLine.configuration.standard.Add("INLETREDUCER", newPositioner);
+                            outOrderLine.configuration.standard.Add("INLETREDUCER", mappedValue);
                         }
-                        newPositioner = mappingDb.MapReducer(orderline.configuration.standard.outletReducer);
-                        if (!String.IsNullOrEmpty(newPositioner))
+                        mappedValue = mappingDb.MapReducer(orderline.configuration.standard.outletReducer);
+                        if (!String.IsNullOrEmpty(mappedValue))
                         {
-                            outOrderLine.configuration.standard.Add("OUTLETREDUCER", newPositioner);
-                        }
-
-                        newPositioner = mappingDb.MapITP(orderline.configuration.standard.itp_type_id);
-                        if (!String.IsNullOrEmpty(newPositioner))
-                        {
-                            outOrderLine.configuration.standard.Add("MN_VALSPEQ_ITP_TYPE", newPositioner);
+                            outOrderLine.configuration.standard.Add("OUTLETREDUCER", mappedValue);
                         }
 
-                        newPositioner = mappingDb.MapPaint(orderline.configuration.ProductType, orderline.configuration.standard.valve.valvetype.paramValue, orderline.configuration.standard.paint);
-                        if (!String.IsNullOrEmpty(newPositioner))
+                        mappedValue = mappingDb.MapITP(orderline.configuration.standard.itp_type_id);
+                        if (!String.IsNullOrEmpty(mappedValue))
                         {
-                            outOrderLine.configuration.standard.Add("PAINTING", newPositioner);
+                            outOrderLine.configuration.standard.Add("MN_VALSPEQ_ITP_TYPE", mappedValue);
+                        }
+
+                        mappedValue = mappingDb.MapPaint(orderline.configuration.ProductType, orderline.configuration.standard.valve.valvetype.paramValue, orderline.configuration.standard.paint);
+                        if (!String.IsNullOrEmpty(mappedValue))
+                        {
+                            outOrderLine.configuration.standard.Add("PAINTING", mappedValue);
                         }
 
                         List<KeyValuePair<string, string>> itpReqs = MapITP(orderline.configuration);
@@ -298,19 +291,19 @@ namespace QuoteToXml
 
 
                         string designtemp = "";
-                        Parameter mind = orderline.configuration.standard.mindesigntemp;
+                        Parameter designTempParameter = orderline.configuration.standard.mindesigntemp;
                         // When both minimum and maximum are set, the maximum wins. With min "-20"
                         // and max "400" the design temperature is "400". With neither set it falls
                         // back to "100", and TEMPERATUREUNIT is forced to "Deg F" to match.
-                        if(!String.IsNullOrEmpty(mind.paramValue))
+                        if(!String.IsNullOrEmpty(designTempParameter.paramValue))
                         {
-                            designtemp = mind.paramValue;
+                            designtemp = designTempParameter.paramValue;
                         }
                         // max will override
-                        mind = orderline.configuration.standard.maxdesigntemp;
-                        if (!String.IsNullOrEmpty(mind.paramValue))
+                        designTempParameter = orderline.configuration.standard.maxdesigntemp;
+                        if (!String.IsNullOrEmpty(designTempParameter.paramValue))
                         {
-                            designtemp = mind.paramValue;
+                            designtemp = designTempParameter.paramValue;
                         }
                         if (String.IsNullOrEmpty(designtemp))
                         {
@@ -383,7 +376,7 @@ namespace QuoteToXml
                             // inlet schedule passed or not check
                             string inletsched = "INLETSCHEDULE";
                             string outletsched = "OUTLETSCHEDULE";
-                            string endConnnRating = "ENDCONNECTIONRATING";
+                            string endConnRating = "ENDCONNECTIONRATING";
                             // For valve end codes "7" and "10", the end connection rating takes
                             // the inlet schedule, but only when the source inlet and outlet
                             // schedules match. Both schedule keys are then removed for every end
@@ -392,8 +385,8 @@ namespace QuoteToXml
                             {
                                 if ((orderline.configuration.standard.valve.inletschedule != null) && (orderline.configuration.standard.valve.outletschedule != null) && (orderline.configuration.standard.valve.inletschedule.paramValue == orderline.configuration.standard.valve.outletschedule.paramValue))
                                 {
-                                    if (outOrderLine.configuration.standard.ContainsKey(endConnnRating) && outOrderLine.configuration.standard.ContainsKey(inletsched))
-                                        outOrderLine.configuration.standard[endConnnRating] = outOrderLine.configuration.standard[inletsched];
+                                    if (outOrderLine.configuration.standard.ContainsKey(endConnRating) && outOrderLine.configuration.standard.ContainsKey(inletsched))
+                                        outOrderLine.configuration.standard[endConnRating] = outOrderLine.configuration.standard[inletsched];
                                 }
                             }
 
@@ -537,8 +530,7 @@ namespace QuoteToXml
 
         private bool IsValidLanguage(string language)
         {
-            String no = "0";
-            return !String.IsNullOrEmpty(language) && !language.Equals(no);
+            return !String.IsNullOrEmpty(language) && !language.Equals("0");
         }
 
         /// <summary>
