@@ -59,8 +59,8 @@ namespace QuoteToXml.Formatters {
         /// names. The name goes through ToString, so a child in a namespace would come back in the
         /// expanded form.
         /// </summary>
-        private void UpShiftElementNames(XElement shipCust) {
-            foreach (var element in shipCust.Elements()) {
+        private void UpShiftElementNames(XElement customer) {
+            foreach (var element in customer.Elements()) {
                 element.Name = element.Name.ToString().ToUpper();
             }
         }

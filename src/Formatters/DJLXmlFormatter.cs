@@ -24,9 +24,9 @@ namespace QuoteToXml.Formatters
             XElement xOrderDetails = new XElement("order");
             IValSpeQXmlFormatter formatter = new AfterMarketFormatter();
 
-            XElement xBilltore = formatter.Format(order.billtocustomer);
-            xBilltore.Name = "billtocustomer";
-            xOrderDetails.Add(xBilltore);
+            XElement xBillto = formatter.Format(order.billtocustomer);
+            xBillto.Name = "billtocustomer";
+            xOrderDetails.Add(xBillto);
 
             XElement xEnduser = formatter.Format(order.endusercustomer);
             xEnduser.Name = "endusercustomer";
@@ -192,8 +192,8 @@ namespace QuoteToXml.Formatters
 
             List<XElement> xLines = new List<XElement>();
             int quantity;
-            string nodeName = "TAGNUMBER";
-            string nodeName2 = "SAPLINENUMBER";
+            string tagNodeName = "TAGNUMBER";
+            string lineNumberNodeName = "SAPLINENUMBER";
             XElement qty = sapLine.Element("qty");
             XElement config = sapLine.Element("configuration");
 
@@ -204,10 +204,10 @@ namespace QuoteToXml.Formatters
                 // A qty that does not parse as an integer gives no lines at all.
                 if (int.TryParse(qty.Value, out quantity))
                 {
-                    List<XElement> assemblyTags = new List<XElement>(stdConfig.Elements(nodeName));
+                    List<XElement> assemblyTags = new List<XElement>(stdConfig.Elements(tagNodeName));
                     // Each unit needs its own SAPLINENUMBER. If there are fewer than qty of them,
                     // indexing throws ArgumentOutOfRangeException.
-                    List<XElement> sapLineNumbers = new List<XElement>(stdConfig.Elements(nodeName2));
+                    List<XElement> sapLineNumbers = new List<XElement>(stdConfig.Elements(lineNumberNodeName));
 
                     for (int i = 0; i < quantity; i++)
                     {
@@ -218,10 +218,10 @@ namespace QuoteToXml.Formatters
                         XElement newConfig = newLine.Element("configuration").Element("standard");
                         // Removes every unit's tags from this copy before the single tag is set,
                         // so no line carries the whole tag list.
-                        newConfig.Elements(nodeName).Remove();
-                        newConfig.Elements(nodeName2).Remove();
+                        newConfig.Elements(tagNodeName).Remove();
+                        newConfig.Elements(lineNumberNodeName).Remove();
 
-                        newLine.SetElementValue(nodeName.ToLower(), assemblyTags[i].Value);
+                        newLine.SetElementValue(tagNodeName.ToLower(), assemblyTags[i].Value);
                         // This overwrites the saplinenumber set from the order line with the
                         // per-unit value.
                         newLine.SetElementValue("saplinenumber", sapLineNumbers[i].Value);

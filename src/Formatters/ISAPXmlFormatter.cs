@@ -11,6 +11,6 @@ namespace QuoteToXml.Formatters
         /// </summary>
         List<XElement> Format(SAPOrderLine SapOrderLine);
 
-        XElement Format(SAPOrder SapOrderLine);
+        XElement Format(SAPOrder sapOrder);
     }
 }

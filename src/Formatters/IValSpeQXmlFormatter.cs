@@ -10,6 +10,6 @@ namespace QuoteToXml.Formatters
     {
         XElement Format(ValSpeQOrderLine orderLine);
         XElement Format(ValSpeQOrder order);
-        XElement Format(Customer order);
+        XElement Format(Customer customer);
     }
 }

@@ -203,11 +203,9 @@ namespace QuoteToXml.SAP {
 		/// validated flag.
 		/// </summary>
 		internal string ToStatus() {
-			var status = "";
-			var empty = "\t";
+			var separator = "\t";
 			var BomIndicator = SAP_MODELS.MN_PART_BOM.Equals(model) ? "Yes" : "No";
-			status = string.Join(empty, new[] { linenumber.ToString(), uniqueid, description, BomIndicator, isvalidated.ToString() }); ;
-			return status;
+			return string.Join(separator, new[] { linenumber.ToString(), uniqueid, description, BomIndicator, isvalidated.ToString() });
 		}
 	}
 
