@@ -18,7 +18,7 @@ namespace QuoteToXml.ValSpeQ
         private Standard standardField;
         private QualityPlans qualityplansField;
         private UserAccy[] useraccyField;
-        private ProductType productypeField;
+        private ProductType productTypeField;
         IDictionary<string, Parameter> parameters;
         public bool hasDummyPartNumber;
 
@@ -79,11 +79,11 @@ namespace QuoteToXml.ValSpeQ
         {
             set
             {
-                this.productypeField = value;
+                this.productTypeField = value;
             }
             get
             {
-                return this.productypeField;
+                return this.productTypeField;
             }
         }
 
@@ -96,7 +96,7 @@ namespace QuoteToXml.ValSpeQ
             qualityplansField = new QuoteToXml.ValSpeQ.QualityPlans();
             useraccyField = new QuoteToXml.ValSpeQ.UserAccy[0];
             parameters = new Dictionary<string, Parameter>();
-            productypeField = QuoteToXml.ProductType.None;
+            productTypeField = QuoteToXml.ProductType.None;
         }
 
         internal Configuration(ProductType productType, IDictionary<string, Parameter> Parameters)

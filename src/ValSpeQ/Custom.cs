@@ -2258,465 +2258,465 @@ namespace QuoteToXml.ValSpeQ {
 
             this.parameters = Parameters;
             Parameter spec;
-            Parameter json = new Parameter();
+            Parameter customValue = new Parameter();
             string specParameter, customParameter, secondaryParameter;
             switch (productType) {
                 case ProductType.ControlValve: {
                         this.parameters.TryGetValue("Special.bValveSize", out spec);
                         if (spec.IsCustomized()) {
                             specParameter = "ValveSelection.svfValveSize";
-                            parameters.TryGetValue(specParameter, out json);
-                            this.valvesize = json;
+                            parameters.TryGetValue(specParameter, out customValue);
+                            this.valvesize = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bRatingSystem", out spec);
                         if (spec.IsCustomized()) {
                             specParameter = "SizingSelection.svsValveRatingSystem";
-                            parameters.TryGetValue(specParameter, out json);
-                            this.ratingsystem = json;
+                            parameters.TryGetValue(specParameter, out customValue);
+                            this.ratingsystem = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bRating", out spec);
                         if (spec.IsCustomized()) {
                             specParameter = "Parameters.Sizing.ValveActuator.ValveSelection.svsValveRating";
-                            parameters.TryGetValue(specParameter, out json);
-                            this.valverating = json;
+                            parameters.TryGetValue(specParameter, out customValue);
+                            this.valverating = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bBodyMaterial", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Sizing.ValveActuator.ValveSelection.svsBodyMaterial";
-                            parameters.TryGetValue(customParameter, out json);
-                            this.bodymatl = json;
+                            parameters.TryGetValue(customParameter, out customValue);
+                            this.bodymatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bEndConnection", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Sizing.ValveActuator.ValveSelection.svsEndConnection";
-                            parameters.TryGetValue(customParameter, out json);
-                            this.valveends = json;
+                            parameters.TryGetValue(customParameter, out customValue);
+                            this.valveends = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bBonnetType", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Sizing.ValveActuator.ValveSelection.svsBonnetType";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bonnettype = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bonnettype = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bBonnetMaterial", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsBonnet";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bonnetmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bonnetmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bInConFin", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.svsInletContactFaceFinish";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.contactfinish = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.contactfinish = customValue;
                         }
                         this.parameters.TryGetValue("Special.bBellowsSeal", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsBellowsSeal";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bellowsmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bellowsmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bLubeHole", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ValveSelection.svsLubeHole";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.lubehole = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.lubehole = customValue;
                         }
                         this.parameters.TryGetValue("Special.bLubeGrease", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ValveSelection.svsLubeGrease";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.lubegrease = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.lubegrease = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bLeakageClass", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Sizing.ValveActuator.ValveSelection.svsLeakageClass";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.leakage = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.leakage = customValue;
                         }
                         this.parameters.TryGetValue("Special.bBonnetFlange", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsBonnetFlange";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bonnetflangematl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bonnetflangematl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bExtensionBonnetMatl", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsExtensionBonnet";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.extbonnetmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.extbonnetmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bExtensionBonnetStudMatl", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsExtensionBonnetStuds";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.extbonnetstudmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.extbonnetstudmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bExtensionBonnetNutMatl", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsExtensionBonnetNuts";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.extbonnetnutmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.extbonnetnutmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bExtensionBonnetPlugMatl", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsExtensionBonnetPlugs";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.extbonnetplugmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.extbonnetplugmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatBodyStuds", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsBodyStuds";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bodystudmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bodystudmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatBodyNuts", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsBodyNuts";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bodynutmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bodynutmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatBodyGasket", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsBodyGasket";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bodygasketmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bodygasketmatl = customValue;
                         }
                         this.parameters.TryGetValue("Specials.bFlangeScrew", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsFlangeScrew";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.flangescrewmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.flangescrewmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bEndFlange", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsEndFlange";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.endflangematl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.endflangematl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bPinShaftGasket", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsPinShaftGasket";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.pinshaftgasketmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.pinshaftgasketmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bBonnetScrewMatl", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsBonnetScrew";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bonnetscrewmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bonnetscrewmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bFlatWasherMatl", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsFlatWasher";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.flatwashermatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.flatwashermatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bTrimType", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Sizing.ValveActuator.ValveSelection.svsTrimType";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.trimtype = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.trimtype = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bSpecifyCv", out spec);
                         if (spec != null) {
                             customParameter = "Parameters.Sizing.ValveActuator.ValveSelection.svfRatedCv";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.cv = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.cv = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bPlugType", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.ConstructionDetails.svsPlugType";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.plugtype = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.plugtype = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatPlug", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsPlug";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.plugmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.plugmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bSeatRingType", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.ConstructionDetails.svsSeatRingType";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.seatringtype = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.seatringtype = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatSeatRing", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsSeatRing";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.seatringmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.seatringmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatStem", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsStemShaft";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.stemshaftmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.stemshaftmatl = customValue;
                         }
                         this.parameters.TryGetValue("Specials.bClosure", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.sBodyClosure";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.closureField = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.closureField = customValue;
                         }
                         this.parameters.TryGetValue("Special.bBodyDrain", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsBodyDrain";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bodydrain = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bodydrain = customValue;
                         }
                         this.parameters.TryGetValue("Special.bBodyFittings", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsBodyFittings";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bodyfittings = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bodyfittings = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatRetainer", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsRetainer";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.retainercagematl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.retainercagematl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatPin", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsPin";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.plugpinmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.plugpinmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatSRGasket", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsSeatRingGasket";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.seatringgasketmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.seatringgasketmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatFlatCoSpring", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsFlatConicalSpring";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.flatconicalspringmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.flatconicalspringmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatBushing", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsBushing";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bushingbearingmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bushingbearingmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bSealRetainer", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsSealRetainer";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.sealretainermatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.sealretainermatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bMetalSeal", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsMetalSeal";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.metalsealmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.metalsealmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bBalanceSeal", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsBalanceSeal";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.balancesealmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.balancesealmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bSeatSupportRing", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsSeatSupportRing";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.seatsupportringmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.seatsupportringmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bMetalSeatGasket", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsMetalSeatGasket";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.metalseatgasketmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.metalseatgasketmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bBackupRing", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsBackupRing";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.backupringmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.backupringmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bRadialSeal", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsRadialSeal";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.radialsealmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.radialsealmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bWaveSpring", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsWaveSpring";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.wavespringmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.wavespringmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bRetainerScrew", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsRetainerScrew";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.retainerscrewmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.retainerscrewmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bRetainerWasher", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsRetainerWasher";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.retainerwasher = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.retainerwasher = customValue;
                         }
                         this.parameters.TryGetValue("Special.bPinShaft", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsPinShaft";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.pinshaftmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.pinshaftmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bNoiseTrim", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsNoiseTrim";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.noisetrim = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.noisetrim = customValue;
                         }
                         this.parameters.TryGetValue("Special.bStemSeal", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsStemSeal";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.stemseal = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.stemseal = customValue;
                         }
                         this.parameters.TryGetValue("Special.bBearingRetainer", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsBearingRetainer";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.bearingretainer = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.bearingretainer = customValue;
                         }
                         this.parameters.TryGetValue("Special.bSeatSeal", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsSeatSeal";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.seatseal = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.seatseal = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bPacking", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Sizing.ValveActuator.ValveSelection.svsPacking";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingtypematl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingtypematl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatPackFollow", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsPackingFollower";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingfollowermatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingfollowermatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatPackFlange", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsPackingFlange";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingflangematl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingflangematl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatPackStuds", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsPackingFlangeStuds";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingflangestudmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingflangestudmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatPackNuts", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsPackingFlangeNuts";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingflangenutmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingflangenutmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatPackSpacer", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsPackingSpacer";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingspacermatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingspacermatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatPackORing", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsPackingORing";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingoringmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingoringmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatPackBoxRW", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsPackingBoxRingW";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingboxringwashermatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingboxringwashermatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatRetainRing", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsRetainingRing";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingretainingringmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingretainingringmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatSpacerTube", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsSpacerTube";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingspacertubematl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingspacertubematl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bMatSafetyPlug", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Materials.svsSafetyPlug";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.packingsafetypinmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.packingsafetypinmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bDiskSpringMatl", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsDiskSpring";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.diskspringmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.diskspringmatl = customValue;
                         }
                         this.parameters.TryGetValue("Special.bWiperSpringMatl", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Materials.svsWiperSpring";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.wiperspringmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.wiperspringmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bInletSize", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.svfInletSize";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.inletsize = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.inletsize = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bInRating", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.svsInletRating";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.inletrating = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.inletrating = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bInSch", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.svInletSchedule";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.inletschedule = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.inletschedule = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bOutletSize", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.svfOutletSize";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.outletsize = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.outletsize = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bOutRating", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.svsOutletRating";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.outletrating = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.outletrating = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bOutSch", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.svOutletSchedule";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.outletschedule = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.outletschedule = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bOutConFin", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.svsOutContactFaceFinish";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.outletcontactfinish = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.outletcontactfinish = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bLineBolting", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Valve.svsLineBolting";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.linebolting = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.linebolting = customValue;
                         }
 
                         SetActuator();
@@ -2732,8 +2732,8 @@ namespace QuoteToXml.ValSpeQ {
                         this.parameters.TryGetValue("Special.TransferLockup.bAirsetModel", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "TransferLockup.svsAirsetModel";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.lockupValveAirset = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.lockupValveAirset = customValue;
                         }
 
                         SetReducer();
@@ -2741,26 +2741,26 @@ namespace QuoteToXml.ValSpeQ {
                         this.parameters.TryGetValue("Parameters.Specials.bTubeMat", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Accessories.Tubing.sTubingMaterial";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.tubingmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.tubingmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bTubeFit", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Accessories.Tubing.sFittingSize";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.tubingfittingsize = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.tubingfittingsize = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bTubeType", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Accessories.Tubing.sFittingType";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.tubingfittingtypematl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.tubingfittingtypematl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bTubeGauge", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Parameters.Configuration.Accessories.Tubing.sGaugeScales";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.tubinggaugescale = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.tubinggaugescale = customValue;
                         }
                         SetAirset();
                         SetPaint();
@@ -2769,8 +2769,8 @@ namespace QuoteToXml.ValSpeQ {
                         specParameter = "Parameters.FactoryData.QualityPlans.General.Painting.iPrep";
                         if (parameters.ContainsKey(specParameter) && parameters.ContainsKey(secondaryParameter) && !parameters[secondaryParameter].paramValue.Equals("29211") && !parameters[specParameter].paramValue.Equals("6")) {
                             if (parameters.ContainsKey(customParameter)) {
-                                parameters.TryGetValue(customParameter, out json);
-                                this.paintnoteref = json;
+                                parameters.TryGetValue(customParameter, out customValue);
+                                this.paintnoteref = customValue;
                             }
                         }
 
@@ -2781,233 +2781,233 @@ namespace QuoteToXml.ValSpeQ {
                         this.parameters.TryGetValue("LevelMaterials.bSpecialMechChamber", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "LevelMaterials.svsMechChamber";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.mechchambermatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.mechchambermatl = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialMounting", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsMounting";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.mechdispchambermounting = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.mechdispchambermounting = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialConnection", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsConnection";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.mechdispchamberconn = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.mechdispchamberconn = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialMechDispSize", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsMechDispSize";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.mechdispchambersize = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.mechdispchambersize = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialMechDispRating", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsMechDispRating";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.mechchamberrating = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.mechchamberrating = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialMechDispFlangeFinish", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsMechDispFlangeFinish";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.mechchamberflangefinish = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.mechchamberflangefinish = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialArmHousingLength", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsArmHousingLength";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.mechchamberarmhousinglength = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.mechchamberarmhousinglength = customValue;
                         }
                         this.parameters.TryGetValue("LevelMaterials.bSpecialDisplacerChamber", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "LevelMaterials.svsDisplacerChamber";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.dispchambermatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.dispchambermatl = customValue;
                         }
                         this.parameters.TryGetValue("LevelMaterials.bSpecialDisplacer", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "LevelMaterials.svsDisplacer";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.displacermatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.displacermatl = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialRange", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsRange";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.displacerrange = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.displacerrange = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialHangerExtension", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsHangerExtension";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.displacerhangerextension = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.displacerhangerextension = customValue;
                         }
                         this.parameters.TryGetValue("LevelMaterials.bSpecialDisplacerHanger", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "LevelMaterials.svsDisplacerHanger";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.displacerhangermatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.displacerhangermatl = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialTempProtection", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsTempProtection";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.torquetubetempprotect = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.torquetubetempprotect = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialTorqueTubeType", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsTorqueTubeType";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.torquetubetype = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.torquetubetype = customValue;
                         }
                         this.parameters.TryGetValue("LevelMaterials.bSpecialTorqueTubeHousing", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "LevelMaterials.svsTorqueTubeHousing";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.torquetubehousingmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.torquetubehousingmatl = customValue;
                         }
                         this.parameters.TryGetValue("LevelMaterials.bSpecialTorqueArm", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "LevelMaterials.svsTorqueArm";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.torquearmmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.torquearmmatl = customValue;
                         }
                         this.parameters.TryGetValue("LevelMaterials.bSpecialKnifeEdge", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "LevelMaterials.svsKnifeEdge";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.knifeedgematl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.knifeedgematl = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialDrain", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsDrainConnection";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.drainconnection = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.drainconnection = customValue;
                             customParameter = "ServiceLevel.svsDrainSize";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.drainsize = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.drainsize = customValue;
                             customParameter = "ServiceLevel.svsDrainFlangeFinish";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.drainflangefinish = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.drainflangefinish = customValue;
                             customParameter = "ServiceLevel.svsDrainRating";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.drainrating = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.drainrating = customValue;
                         }
                         this.parameters.TryGetValue("ServiceLevel.bSpecialVent", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "ServiceLevel.svsVentConnection";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.ventconnection = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.ventconnection = customValue;
                             customParameter = "ServiceLevel.svsVentSize";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.ventsize = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.ventsize = customValue;
                             customParameter = "ServiceLevel.svsVentFlangeFinish";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.ventflangefinish = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.ventflangefinish = customValue;
                             customParameter = "ServiceLevel.svsVentRating";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.ventrating = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.ventrating = customValue;
                         }
                         this.parameters.TryGetValue("Instrument.bSpecial", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Instrument.svsPrimeMechType";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinsttype = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinsttype = customValue;
                             customParameter = "Instrument.svsPrimeMechOutput";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstoutput = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstoutput = customValue;
                             customParameter = "Instrument.svsPrimeMechAction";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstaction = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstaction = customValue;
                             customParameter = "Instrument.svsPrimeMechAirset";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstairset = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstairset = customValue;
                             customParameter = "Instrument.svsPrimeMechAirsetGauge";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstairsetgauge = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstairsetgauge = customValue;
                             customParameter = "Instrument.svsSecondaryMechType";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.secondaryinsttype = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.secondaryinsttype = customValue;
                             customParameter = "Instrument.svsSecondaryMechOutput";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.secondaryinstoutput = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.secondaryinstoutput = customValue;
                             customParameter = "Instrument.svsSecondaryMechAction";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.secondaryinstaction = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.secondaryinstaction = customValue;
                             customParameter = "Instrument.svsMounting";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstmounting = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstmounting = customValue;
                             customParameter = "Instrument.svsOrientation";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstorientation = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstorientation = customValue;
                             customParameter = "Instrument.svsOutputConnection";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstoutputconn = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstoutputconn = customValue;
                             customParameter = "Instrument.svsAgency";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstagency = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstagency = customValue;
                             customParameter = "Instrument.svsApproval";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstapproval = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstapproval = customValue;
                             customParameter = "Instrument.svsApprovalDesc";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstapprovaldesc = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstapprovaldesc = customValue;
                             customParameter = "Instrument.svsApprovalNote";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstapprovalnote = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstapprovalnote = customValue;
                             customParameter = "Instrument.svsApprovalRef";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstapprovalref = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstapprovalref = customValue;
                             customParameter = "Instrument.svsEnclosureRating";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstenclosurerating = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstenclosurerating = customValue;
                             customParameter = "Instrument.svsPrimeMechAirsetGaugeInternals";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstprimemechairsetgaugeinternals = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstprimemechairsetgaugeinternals = customValue;
                             customParameter = "Instrument.svsOutputConnectionMatl";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstoutputconnmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstoutputconnmatl = customValue;
                             customParameter = "Instrument.dPrimeMechSupply";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.primaryinstsupply = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.primaryinstsupply = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bTubeMat", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Tubing.svsTubingMatl";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.tubingmatl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.tubingmatl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bTubeFit", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Tubing.svsFittingSize";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.tubingfittingsize = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.tubingfittingsize = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bTubeType", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Tubing.svsFittingTypeMatl";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.tubingfittingtypematl = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.tubingfittingtypematl = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bTubeGauge", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Tubing.svsGaugeScale";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.tubinggaugescale = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.tubinggaugescale = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bAirSet", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Airset.svsAirSet";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.airset = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.airset = customValue;
                         }
                         this.parameters.TryGetValue("Parameters.Specials.bAirSetGaugeType", out spec);
                         if (spec.IsCustomized()) {
                             customParameter = "Airset.svsAirsetGaugeType";
-                            this.parameters.TryGetValue(customParameter, out json);
-                            this.airsetgauge = json;
+                            this.parameters.TryGetValue(customParameter, out customValue);
+                            this.airsetgauge = customValue;
                         }
                         SetPaint();
                         break;

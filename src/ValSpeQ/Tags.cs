@@ -117,30 +117,29 @@ namespace QuoteToXml.ValSpeQ {
 
         internal Tags(string lineNumbers, System.Collections.Generic.IDictionary<string, Parameter> Parameters)
         {
-            IDictionary<string, Parameter> dict = Parameters;
-            if (dict.ContainsKey("Parameters.ItemData.sBoosterTag"))
+            if (Parameters.ContainsKey("Parameters.ItemData.sBoosterTag"))
             {
-                boostertag = dict["Parameters.ItemData.sBoosterTag"].paramValue;
+                boostertag = Parameters["Parameters.ItemData.sBoosterTag"].paramValue;
             }
 
-            if (dict.ContainsKey("Parameters.ItemData.sPositionerTag"))
+            if (Parameters.ContainsKey("Parameters.ItemData.sPositionerTag"))
             {
-                positionertag = dict["Parameters.ItemData.sPositionerTag"].paramValue;
+                positionertag = Parameters["Parameters.ItemData.sPositionerTag"].paramValue;
             }
 
-            if (dict.ContainsKey("Parameters.ItemData.sSolenoidTag"))
+            if (Parameters.ContainsKey("Parameters.ItemData.sSolenoidTag"))
             {
-                solenoidtag = dict["Parameters.ItemData.sSolenoidTag"].paramValue;
+                solenoidtag = Parameters["Parameters.ItemData.sSolenoidTag"].paramValue;
             }
 
-            if (dict.ContainsKey("Parameters.ItemData.sSwitchTag"))
+            if (Parameters.ContainsKey("Parameters.ItemData.sSwitchTag"))
             {
-                switchtag = dict["Parameters.ItemData.sSwitchTag"].paramValue;
+                switchtag = Parameters["Parameters.ItemData.sSwitchTag"].paramValue;
             }
 
-            if (dict.ContainsKey("Parameters.ItemData.sTranducerTag"))
+            if (Parameters.ContainsKey("Parameters.ItemData.sTranducerTag"))
             {
-                transducertag = dict["Parameters.ItemData.sTranducerTag"].paramValue;
+                transducertag = Parameters["Parameters.ItemData.sTranducerTag"].paramValue;
             }
         }
 
